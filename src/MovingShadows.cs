@@ -1,0 +1,32 @@
+using UnityEngine;
+
+public partial class MovingShadows : MonoBehaviour {
+
+	void Start () {
+		initPos = transform.position;
+		lightCookieSize = GetComponent<Light>().cookieSize;
+	}
+	
+	void Update () {
+
+		Vector3 thisPos = transform.position;
+		// Absolute values treat drift in either direction alike, but the limit is only exact when
+		// the start coordinate and wind share a sign.
+		float posX = Mathf.Abs(thisPos.x);
+		float posZ = Mathf.Abs(thisPos.z);
+		float x = Mathf.Abs(initPos.x) + lightCookieSize;
+		float z = Mathf.Abs(initPos.z) + lightCookieSize;
+		// Snapping back after one cookie width keeps the repeating pattern seamless.
+		if(posX >= x){
+			thisPos.x = initPos.x;
+		}
+		if(posZ >= z){
+			thisPos.z = initPos.z;
+		}
+		transform.position = thisPos;
+		float rdm_x = Time.deltaTime * windSpeedX;
+		float rdm_z = Time.deltaTime * windSpeedZ;
+		transform.Translate(rdm_x, 0, rdm_z);
+	}
+
+}
