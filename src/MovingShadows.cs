@@ -29,9 +29,9 @@ public partial class MovingShadows : MonoBehaviour {
 			thisPos.z = initPos.z;
 		}
 		transform.position = thisPos;
-		float rdm_x = Time.deltaTime * windSpeedX;
-		float rdm_z = Time.deltaTime * windSpeedZ;
-		transform.Translate(rdm_x, 0, rdm_z);
+		float driftX = Time.deltaTime * windSpeedX;
+		float driftZ = Time.deltaTime * windSpeedZ;
+		transform.Translate(driftX, 0, driftZ);
 	}
 
 }
